@@ -61,7 +61,7 @@ namespace Devart.Data.PostgreSql.ReportingServices
 		{
 			set
 			{
-				((PgSqlConnection)(object)base.UnderlyingConnection).Password = value;
+				((PgSqlConnection)base.UnderlyingConnection).Password = value;
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace Devart.Data.PostgreSql.ReportingServices
 		{
 			set
 			{
-				((PgSqlConnection)(object)base.UnderlyingConnection).UserId = value;
+				((PgSqlConnection)base.UnderlyingConnection).UserId = value;
 			}
 		}
 
